@@ -1,0 +1,11 @@
+using UnityEngine;
+
+
+public enum StalkElementType
+{
+    BasicBlob,
+    BasicSphere,
+	BasicMarrow,
+	BasicPear,
+	BasicJunction
+}

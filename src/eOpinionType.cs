@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public enum eOpinionType {
+	Like,
+	Dislike,
+	Eat,
+	General,
+	Bad,
+	DontCare
+};
