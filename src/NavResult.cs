@@ -1,0 +1,5 @@
+public enum NavResult
+{
+	Success,
+	Failed
+}
