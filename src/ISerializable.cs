@@ -1,6 +1,6 @@
-using UnityEngine; // Unity Engine using statement.
+using UnityEngine;
 
 public interface ISerializable
   {
-    void OnSerialize(Serializer serializer); // Declaration of OnSerialize() method.
+    void OnSerialize(Serializer serializer);
   }
